@@ -92,7 +92,6 @@ namespace BrabeVel
             // 
             // gtrto1
             // 
-            this.gtrto1.AutoScroll = true;
             this.gtrto1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gtrto1.Location = new System.Drawing.Point(0, 0);
             this.gtrto1.Name = "gtrto1";

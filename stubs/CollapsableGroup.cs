@@ -15,12 +15,12 @@ namespace BSE.Windows.Forms
 
         public CollapsableGroup()
         {
-            // Added first, so it stays on top of the children that the designer adds later.
             captionBar.Height = 22;
             captionBar.ForeColor = Color.White;
             captionBar.Font = new Font(Font, FontStyle.Bold);
             captionBar.TextAlign = ContentAlignment.MiddleLeft;
             captionBar.Click += new EventHandler(CaptionBar_Click);
+            // Added first, so it stays on top of the children that the designer adds later.
             Controls.Add(captionBar);
         }
 

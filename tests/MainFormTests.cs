@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BrabeVel;
 using Xunit;
 
 // The tests share the main window's password and Windows Forms, so they run one at a time.
