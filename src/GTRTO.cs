@@ -163,10 +163,9 @@ namespace BrabeVel
         {
             // Sub command items read "code: description", and only the hex code before the first
             // colon is sent. For example, "1C: ATI..." sends "1C".
-            string[] str2 = CB_SUBCOMMAND_GTRTO.Text.Split(':');
             return string.Format("AT+GTRTO={0},{1},{2},{3},{4},{5},{6},FFFF$",
                                     Program.password,
-                                    str2[0],
+                                    CB_SUBCOMMAND_GTRTO.Text.Split(':')[0],
                                     str_mask,
                                     CB_OUTPUT.SelectedIndex,
                                     "",                    // No NOTE
