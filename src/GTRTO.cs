@@ -123,35 +123,35 @@ namespace BrabeVel
             }
             else if (sender.Equals(CHECKLB_CONFIGURATION_GTRTO))
             {
-                ItemCheckEventArgs e2 = (ItemCheckEventArgs)e;
-                if (e2.NewValue == CheckState.Checked)
+                ItemCheckEventArgs item_check = (ItemCheckEventArgs)e;
+                if (item_check.NewValue == CheckState.Checked)
                 {
                     // ItemCheck fires before the item's state changes, so NewValue is used rather
                     // than the list's checked items. The bit number is the item's position in the
                     // list, so the "Reserved" entries must stay in place to keep later names on
                     // their bits. The list has 61 items, so bits 0 to 60 fit in 64 bits. Checking
                     // BSI (0) and CFG (2) gives 0x5, sent as "0000000000000005".
-                    configuration_mask |= (UInt64)1 << e2.Index;
+                    configuration_mask |= (UInt64)1 << item_check.Index;
                 }
                 else
                 {
-                    configuration_mask &= ~((UInt64)1 << e2.Index);
+                    configuration_mask &= ~((UInt64)1 << item_check.Index);
                 }
                 str_mask = configuration_mask.ToString("X16");
             }
             else if (sender.Equals(CHECKLB_ATIMASK_GTRTO))
             {
-                ItemCheckEventArgs e2 = (ItemCheckEventArgs)e;
-                if (e2.NewValue == CheckState.Checked)
+                ItemCheckEventArgs item_check = (ItemCheckEventArgs)e;
+                if (item_check.NewValue == CheckState.Checked)
                 {
                     // The ATI list has five items, giving bits 0 to 4. Checking MCU Firmware
                     // Version (0) and Modem Software Version (4) gives 0x11, sent as "11" with no
                     // padding.
-                    ati_mask |= (UInt16)(1 << e2.Index);
+                    ati_mask |= (UInt16)(1 << item_check.Index);
                 }
                 else
                 {
-                    ati_mask &= (UInt16)~(1 << e2.Index);
+                    ati_mask &= (UInt16)~(1 << item_check.Index);
                 }
                 str_mask = ati_mask.ToString("X");
             }
